@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace rtp1 {
@@ -24,6 +27,7 @@ namespace rtp1 {
         private unsafe sbyte* m_Name;
         private int m_OutputResult = 0;
         private int m_LetterCase = 0;
+        private NeuralNetwork m_Network;
 
         /// <summary>
         /// Every creation control except the name box is toggled together, so they are always shown
@@ -69,6 +73,7 @@ namespace rtp1 {
                     int end = *(int*)ptr;
                     if ((uint)(end - *(int*)Module1.draw >> 3) > 0U) { 
                         *(int*)ptr = end - 8; 
+                        pnl_GameCanvas.Refresh();
                     }
                 } else if (e.Button == MouseButtons.Left) { 
                     m_DrawingNow = true; 
@@ -107,6 +112,52 @@ namespace rtp1 {
             } 
         }
 
+        private unsafe void pnl_GameCanvas_MouseMove(object sender, MouseEventArgs e) {
+            if (m_NNRunning && m_DrawingNow) {
+                Module1.draw->push_back(e.Location);
+                pnl_GameCanvas.Refresh();
+            }
+        }
+
+        /// <summary>
+        /// Every drawn point is a white dot 30 pixels across, centred on the point.
+        /// </summary>
+        private unsafe void pnl_GameCanvas_Paint(object sender, PaintEventArgs e) {
+            std.ik* draw = Module1.draw;
+            for (int i = draw->first; i < draw->last; i += 8) {
+                Point point = *(Point*)(draw->data + i);
+                e.Graphics.FillEllipse(Brushes.White, point.X - 15, point.Y - 15, 30, 30);
+            }
+        }
+
+        /// <summary>
+        /// Reads img/temp.bmp row by row, one brightness from 0 to 1 a pixel, and either trains the
+        /// network toward the chosen character or shows the letter whose output is largest.
+        /// </summary>
+        private unsafe void ProcessDrawing() {
+            double[] inputs = new double[m_Quality * m_Quality];
+            using (Bitmap bitmap = new Bitmap("img/temp.bmp")) {
+                for (int y = 0; y < m_Quality; y++)
+                    for (int x = 0; x < m_Quality; x++)
+                        inputs[y * m_Quality + x] = bitmap.GetPixel(x, y).GetBrightness();
+            }
+            if (m_Training) {
+                if (cbx_TrainingValue.SelectedIndex < 0) {
+                    MessageBox.Show("Please select the character to train.");
+                } else {
+                    double[] targets = new double[m_Network.Outputs];
+                    targets[cbx_TrainingValue.SelectedIndex] = 1.0;
+                    m_Network.Train(inputs, targets);
+                    m_Network.Save(new string(m_Name) + ".nn");
+                }
+            } else {
+                double[] outputs = m_Network.Run(inputs);
+                m_OutputResult = Array.IndexOf(outputs, outputs.Max());
+                lbl_Result.Text = ((char)Module1.letters[m_OutputResult]).ToString();
+            }
+            UpdateStatus(Status.READY);
+        }
+
         private unsafe void btn_ClearPanel_Click(object sender, EventArgs e) {
             // Clearing sets the end equal to the start, so the entry count becomes zero. The
             // storage itself is left in place.
@@ -123,7 +174,7 @@ namespace rtp1 {
 
         private void cbx_ProjectType_SelectedIndexChanged(object sender, EventArgs e) { if (cbx_ProjectType.SelectedIndex == 0) { m_Training = true; } else { m_Training = false; }  if (m_Training) { lbl_Operations2.Visible = true; cbx_TrainingValue.Visible = true; }  else { lbl_Operations2.Visible = false; cbx_TrainingValue.Visible = false; } }
 
-        private void nud_HiddenLayers_ValueChanged(object sender, EventArgs e) { m_Hidden = 1;  }
+        private void nud_HiddenLayers_ValueChanged(object sender, EventArgs e) { m_Hidden = (int)nud_HiddenLayers.Value; }
 
         private unsafe void cbx_Output_SelectedIndexChanged(object sender, EventArgs e) {
             // Module1.abk receives the selected index before m_LetterCase and m_LettersSet record
@@ -132,6 +183,49 @@ namespace rtp1 {
             m_LetterCase = cbx_Output.SelectedIndex;
             m_LettersSet = true;
         }
+        private unsafe void btn_Create_Click(object sender, EventArgs e) {
+            if (!m_LettersSet) {
+                MessageBox.Show("Please select the output case.");
+                return;
+            }
+            UpdateStatus(Status.PROCESSING);
+            m_Name = (sbyte*)Marshal.StringToHGlobalAnsi(tbx_NewName.Text);
+            m_Network = new NeuralNetwork(m_Quality, m_LetterCase, m_Hidden, new string(Module1.letters).Length,
+                                          (double)nud_LearningRate.Value, (double)nud_MomentumFactor.Value,
+                                          cbx_UseMomentum.Checked, cbx_LinearOutput.Checked);
+            m_Network.Save(new string(m_Name) + ".nn");
+            m_NNInit = true;
+            UpdateStatus(Status.READY);
+        }
+
+        private unsafe void btn_Load_Click(object sender, EventArgs e) {
+            if (!File.Exists(tbx_ExistName.Text + ".nn")) {
+                MessageBox.Show("There is no neural network named " + tbx_ExistName.Text + ".");
+                return;
+            }
+            UpdateStatus(Status.PROCESSING);
+            m_Network = NeuralNetwork.Load(tbx_ExistName.Text + ".nn");
+            m_Quality = m_Network.Quality;
+            m_LetterCase = m_Network.LetterCase;
+            Module1.abk(m_LetterCase, Module1.letters);
+            m_LettersSet = true;
+            m_Name = (sbyte*)Marshal.StringToHGlobalAnsi(tbx_ExistName.Text);
+            m_NNInit = true;
+            UpdateStatus(Status.READY);
+        }
+
+        /// <summary>
+        /// Lists one item a letter of Module1.letters, unless the list holds them already, so that
+        /// a chosen character stays chosen.
+        /// </summary>
+        private unsafe void cbx_TrainingValue_Click(object sender, EventArgs e) {
+            string letters = new string(Module1.letters);
+            if (string.Concat(cbx_TrainingValue.Items.Cast<string>()) != letters) {
+                cbx_TrainingValue.Items.Clear();
+                foreach (char letter in letters) cbx_TrainingValue.Items.Add(letter.ToString());
+            }
+        }
+
         private void tbx_NewName_TextChanged(object sender, EventArgs e) {
             // A new name needs at least 3 characters before any creation options appear.
             if (tbx_NewName.TextLength >= 3)

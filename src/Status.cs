@@ -1,0 +1,4 @@
+namespace rtp1 {
+
+    public enum Status { AWAITING, PROCESSING, READY }
+}
