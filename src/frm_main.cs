@@ -183,6 +183,7 @@ namespace rtp1 {
             m_LetterCase = cbx_Output.SelectedIndex;
             m_LettersSet = true;
         }
+
         private unsafe void btn_Create_Click(object sender, EventArgs e) {
             if (!m_LettersSet) {
                 MessageBox.Show("Please select the output case.");
