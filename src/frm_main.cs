@@ -98,17 +98,21 @@ namespace rtp1 {
                 // in all.
                 int quality = m_Quality; Bitmap bitmap2 = new Bitmap(quality, quality, System.Drawing.Imaging.PixelFormat.Format24bppRgb);  
                 Graphics graphics = Graphics.FromImage(bitmap2);
-                graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic; 
-                // The file is written before ProcessDrawing is called, and both bitmaps stay alive
-                // until that call returns.
-                graphics.DrawImage(bitmap, 0, 0, bitmap2.Width, bitmap2.Height); bitmap2.Save("img/temp.bmp"); 
-                ProcessDrawing(); 
-                if (bitmap != null) {
-                    bitmap.Dispose(); 
-                } 
-                if (bitmap2 != null) { 
-                    bitmap2.Dispose(); 
-                } 
+                try {
+                    graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic; 
+                    // The file is written before ProcessDrawing is called, and both bitmaps stay alive
+                    // until that call returns, or throws.
+                    graphics.DrawImage(bitmap, 0, 0, bitmap2.Width, bitmap2.Height); bitmap2.Save("img/temp.bmp"); 
+                    ProcessDrawing(); 
+                } finally {
+                    graphics.Dispose();
+                    if (bitmap != null) {
+                        bitmap.Dispose(); 
+                    } 
+                    if (bitmap2 != null) { 
+                        bitmap2.Dispose(); 
+                    } 
+                }
             } 
         }
 
