@@ -146,6 +146,8 @@ namespace rtp1 {
                         inputs[y * m_Quality + x] = bitmap.GetPixel(x, y).GetBrightness();
             }
             if (m_Training) {
+                // A choice made among another network's letters is dropped, so it is asked for again.
+                cbx_TrainingValue_Click(cbx_TrainingValue, EventArgs.Empty);
                 if (cbx_TrainingValue.SelectedIndex < 0) {
                     MessageBox.Show("Please select the character to train.");
                 } else {
