@@ -15,7 +15,7 @@ namespace rtp1 {
         /// Case 0 writes a-z, 1 writes A-Z and 2 writes a-z then A-Z, one letter for each output of
         /// the network.
         /// </summary>
-        public static void abk(int letterCase, sbyte* letters) {
+        public static void SetLetters(int letterCase, sbyte* letters) {
             int n = 0;
             if (letterCase != 1)
                 for (char c = 'a'; c <= 'z'; c++) letters[n++] = (sbyte)c;

@@ -183,9 +183,9 @@ namespace rtp1 {
         private void nud_HiddenLayers_ValueChanged(object sender, EventArgs e) { m_Hidden = (int)nud_HiddenLayers.Value; }
 
         private unsafe void cbx_Output_SelectedIndexChanged(object sender, EventArgs e) {
-            // Module1.abk receives the selected index before m_LetterCase and m_LettersSet record
-            // it.
-            Module1.abk(cbx_Output.SelectedIndex, Module1.letters);
+            // Module1.SetLetters receives the selected index before m_LetterCase and m_LettersSet
+            // record it.
+            Module1.SetLetters(cbx_Output.SelectedIndex, Module1.letters);
             m_LetterCase = cbx_Output.SelectedIndex;
             m_LettersSet = true;
         }
@@ -214,7 +214,7 @@ namespace rtp1 {
             m_Network = NeuralNetwork.Load(tbx_ExistName.Text + ".nn");
             m_Quality = m_Network.Quality;
             m_LetterCase = m_Network.LetterCase;
-            Module1.abk(m_LetterCase, Module1.letters);
+            Module1.SetLetters(m_LetterCase, Module1.letters);
             m_LettersSet = true;
             m_Name = (sbyte*)Marshal.StringToHGlobalAnsi(tbx_ExistName.Text);
             m_NNInit = true;
