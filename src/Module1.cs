@@ -6,7 +6,7 @@ namespace rtp1 {
     public static unsafe class Module1 {
 
         // The points drawn on the canvas, 8 bytes (one Point) an entry.
-        public static std.ik* draw = std.ik.Create();
+        public static std.vector* draw = std.vector.Create();
 
         // The output letters as a native C string: room for 52 letters and the NUL.
         public static sbyte* letters = (sbyte*)Marshal.AllocHGlobal(53);
@@ -33,14 +33,14 @@ namespace std {
     /// they stay ints in a 64-bit process; end is the byte size of the storage.
     /// </summary>
     [StructLayout(LayoutKind.Sequential)]
-    public unsafe struct ik {
+    public unsafe struct vector {
         public int first;
         public int last;
         public int end;
         public byte* data;
 
-        public static ik* Create() {
-            ik* v = (ik*)Marshal.AllocHGlobal(sizeof(ik));
+        public static vector* Create() {
+            vector* v = (vector*)Marshal.AllocHGlobal(sizeof(vector));
             v->first = v->last = 0;
             v->end = 64 * sizeof(Point);
             v->data = (byte*)Marshal.AllocHGlobal(v->end);

@@ -69,7 +69,7 @@ namespace rtp1 {
                     // one at offset 4 is the end. Their difference shifted right by 3 counts
                     // 8-byte entries. A right click steps the end back by 8, which drops the last
                     // entry, and does nothing when the count is zero.
-                    std.ik* ptr = (std.ik*)((byte*)Module1.draw + 4); 
+                    std.vector* ptr = (std.vector*)((byte*)Module1.draw + 4); 
                     int end = *(int*)ptr;
                     if ((uint)(end - *(int*)Module1.draw >> 3) > 0U) { 
                         *(int*)ptr = end - 8; 
@@ -127,7 +127,7 @@ namespace rtp1 {
         /// Every drawn point is a white dot 30 pixels across, centred on the point.
         /// </summary>
         private unsafe void pnl_GameCanvas_Paint(object sender, PaintEventArgs e) {
-            std.ik* draw = Module1.draw;
+            std.vector* draw = Module1.draw;
             for (int i = draw->first; i < draw->last; i += 8) {
                 Point point = *(Point*)(draw->data + i);
                 e.Graphics.FillEllipse(Brushes.White, point.X - 15, point.Y - 15, 30, 30);
@@ -167,7 +167,7 @@ namespace rtp1 {
         private unsafe void btn_ClearPanel_Click(object sender, EventArgs e) {
             // Clearing sets the end equal to the start, so the entry count becomes zero. The
             // storage itself is left in place.
-            std.ik* ptr = Module1.draw; 
+            std.vector* ptr = Module1.draw; 
             *(int*)((long)ptr + 4L) = *(int*)ptr; 
             pnl_GameCanvas.Refresh();
         }
