@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -69,10 +68,9 @@ namespace rtp1 {
                     // one at offset 4 is the end. Their difference shifted right by 3 counts
                     // 8-byte entries. A right click steps the end back by 8, which drops the last
                     // entry, and does nothing when the count is zero.
-                    std.vector* ptr = (std.vector*)((byte*)Module1.draw + 4); 
-                    int end = *(int*)ptr;
-                    if ((uint)(end - *(int*)Module1.draw >> 3) > 0U) { 
-                        *(int*)ptr = end - 8; 
+                    std.vector* draw = Module1.draw;
+                    if ((draw->last - draw->first >> 3) > 0) { 
+                        draw->last -= 8; 
                         pnl_GameCanvas.Refresh();
                     }
                 } else if (e.Button == MouseButtons.Left) { 
@@ -89,14 +87,12 @@ namespace rtp1 {
                 m_DrawingNow = false; 
                 // Repaint first so DrawToBitmap captures the stroke that was just finished.
                 pnl_GameCanvas.Refresh(); 
-                Size size = pnl_GameCanvas.ClientSize; 
-                Bitmap bitmap = new Bitmap(pnl_GameCanvas.ClientSize.Width, size.Height); 
-                Rectangle @new = pnl_GameCanvas.ClientRectangle;  
-                pnl_GameCanvas.DrawToBitmap(bitmap, @new);  
+                Bitmap bitmap = new Bitmap(pnl_GameCanvas.ClientSize.Width, pnl_GameCanvas.ClientSize.Height); 
+                pnl_GameCanvas.DrawToBitmap(bitmap, pnl_GameCanvas.ClientRectangle);  
                 // Shrinks the canvas to m_Quality squared pixels. For example, the 600x600 canvas
                 // at quality 15 becomes 15x15, which is 40 canvas pixels per cell and 225 values
                 // in all.
-                int quality = m_Quality; Bitmap bitmap2 = new Bitmap(quality, quality, System.Drawing.Imaging.PixelFormat.Format24bppRgb);  
+                Bitmap bitmap2 = new Bitmap(m_Quality, m_Quality, System.Drawing.Imaging.PixelFormat.Format24bppRgb);  
                 Graphics graphics = Graphics.FromImage(bitmap2);
                 try {
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic; 
@@ -167,8 +163,7 @@ namespace rtp1 {
         private unsafe void btn_ClearPanel_Click(object sender, EventArgs e) {
             // Clearing sets the end equal to the start, so the entry count becomes zero. The
             // storage itself is left in place.
-            std.vector* ptr = Module1.draw; 
-            *(int*)((long)ptr + 4L) = *(int*)ptr; 
+            Module1.draw->last = Module1.draw->first; 
             pnl_GameCanvas.Refresh();
         }
 
@@ -176,7 +171,7 @@ namespace rtp1 {
         /// Index 1 gives 30 and index 2 gives 60. Any other index, including -1 when nothing is
         /// selected, falls back to 15.
         /// </summary>
-        private void cbx_Quality_SelectedIndexChanged(object sender, EventArgs e) { int selectedIndex = cbx_Quality.SelectedIndex; switch (selectedIndex) { case 1: m_Quality = 30; break; case 2: m_Quality = 60; break; default: m_Quality = 15; break; } }
+        private void cbx_Quality_SelectedIndexChanged(object sender, EventArgs e) { switch (cbx_Quality.SelectedIndex) { case 1: m_Quality = 30; break; case 2: m_Quality = 60; break; default: m_Quality = 15; break; } }
 
         private void cbx_ProjectType_SelectedIndexChanged(object sender, EventArgs e) { if (cbx_ProjectType.SelectedIndex == 0) { m_Training = true; } else { m_Training = false; }  if (m_Training) { lbl_Operations2.Visible = true; cbx_TrainingValue.Visible = true; }  else { lbl_Operations2.Visible = false; cbx_TrainingValue.Visible = false; } }
 
@@ -268,8 +263,7 @@ namespace rtp1 {
         }
 
         private void ReleaseComponents() {
-            IContainer components = this.components;
-            if ((components != null))
+            if (components != null)
                 components.Dispose();
         }
     }
