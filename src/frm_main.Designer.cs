@@ -115,66 +115,58 @@ namespace rtp1 {
             this.lbl_Create5.Text = "Learning Rate:";
             this.lbl_Create5.Visible = false;
             this.nud_MomentumFactor.DecimalPlaces = 1;
-            int[] tmpArray = {
+            this.nud_MomentumFactor.Increment = new decimal(new int[] {
     1,
     0,
     0,
-    65536 };
-            this.nud_MomentumFactor.Increment = new decimal(tmpArray);
+    65536 });
             this.nud_MomentumFactor.Location = new System.Drawing.Point(172, 244);
             this.nud_MomentumFactor.Margin = new System.Windows.Forms.Padding(2);
-            int[] tmp2Array = {
+            this.nud_MomentumFactor.Maximum = new decimal(new int[] {
     1,
     0,
     0,
-    0 };
-            this.nud_MomentumFactor.Maximum = new decimal(tmp2Array);
-            int[] tmp3Array = {
+    0 });
+            this.nud_MomentumFactor.Minimum = new decimal(new int[] {
     1,
     0,
     0,
-    65536 };
-            this.nud_MomentumFactor.Minimum = new decimal(tmp3Array);
+    65536 });
             this.nud_MomentumFactor.Name = "nud_MomentumFactor";
             this.nud_MomentumFactor.Size = new System.Drawing.Size(80, 20);
             this.nud_MomentumFactor.TabIndex = 13;
-            int[] tmp4Array = {
+            this.nud_MomentumFactor.Value = new decimal(new int[] {
     9,
     0,
     0,
-    65536 };
-            this.nud_MomentumFactor.Value = new decimal(tmp4Array);
+    65536 });
             this.nud_MomentumFactor.Visible = false;
             this.nud_LearningRate.DecimalPlaces = 1;
-            int[] tmp5Array = {
+            this.nud_LearningRate.Increment = new decimal(new int[] {
     1,
     0,
     0,
-    65536 };
-            this.nud_LearningRate.Increment = new decimal(tmp5Array);
+    65536 });
             this.nud_LearningRate.Location = new System.Drawing.Point(172, 218);
             this.nud_LearningRate.Margin = new System.Windows.Forms.Padding(2);
-            int[] tmp6Array = {
+            this.nud_LearningRate.Maximum = new decimal(new int[] {
     1,
     0,
     0,
-    0 };
-            this.nud_LearningRate.Maximum = new decimal(tmp6Array);
-            int[] tmp7Array = {
+    0 });
+            this.nud_LearningRate.Minimum = new decimal(new int[] {
     1,
     0,
     0,
-    65536 };
-            this.nud_LearningRate.Minimum = new decimal(tmp7Array);
+    65536 });
             this.nud_LearningRate.Name = "nud_LearningRate";
             this.nud_LearningRate.Size = new System.Drawing.Size(80, 20);
             this.nud_LearningRate.TabIndex = 12;
-            int[] tmp8Array = {
+            this.nud_LearningRate.Value = new decimal(new int[] {
     9,
     0,
     0,
-    65536 };
-            this.nud_LearningRate.Value = new decimal(tmp8Array);
+    65536 });
             this.nud_LearningRate.Visible = false;
             this.cbx_UseMomentum.AutoSize = true;
             this.cbx_UseMomentum.Location = new System.Drawing.Point(52, 245);
@@ -241,27 +233,24 @@ namespace rtp1 {
             this.lbl_Create2.Visible = false;
             this.nud_HiddenLayers.Location = new System.Drawing.Point(52, 138);
             this.nud_HiddenLayers.Margin = new System.Windows.Forms.Padding(2);
-            int[] tmp9Array = {
+            this.nud_HiddenLayers.Maximum = new decimal(new int[] {
     10,
     0,
     0,
-    0 };
-            this.nud_HiddenLayers.Maximum = new decimal(tmp9Array);
-            int[] tmp10Array = {
+    0 });
+            this.nud_HiddenLayers.Minimum = new decimal(new int[] {
     1,
     0,
     0,
-    0 };
-            this.nud_HiddenLayers.Minimum = new decimal(tmp10Array);
+    0 });
             this.nud_HiddenLayers.Name = "nud_HiddenLayers";
             this.nud_HiddenLayers.Size = new System.Drawing.Size(200, 20);
             this.nud_HiddenLayers.TabIndex = 3;
-            int[] tmp11Array = {
+            this.nud_HiddenLayers.Value = new decimal(new int[] {
     1,
     0,
     0,
-    0 };
-            this.nud_HiddenLayers.Value = new decimal(tmp11Array);
+    0 });
             this.nud_HiddenLayers.Visible = false;
             this.nud_HiddenLayers.ValueChanged += new System.EventHandler(this.nud_HiddenLayers_ValueChanged);
             this.cbx_Output.AutoCompleteCustomSource.AddRange(new string[] { "Lowercase \t(abc)", "Uppercase \t(ABC)", "Mixedcase\t(aBc)" });
